@@ -31,5 +31,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedCreatePrescriptionResponse = value;
 		}
+		
+		public CreatePrescriptionResponse() : base()
+		{
+		}
+		
+		protected CreatePrescriptionResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

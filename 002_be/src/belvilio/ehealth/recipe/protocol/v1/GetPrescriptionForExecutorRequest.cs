@@ -46,5 +46,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			administrativeInformation = value;
 		}
+		
+		public GetPrescriptionForExecutorRequest() : base()
+		{
+		}
+		
+		protected GetPrescriptionForExecutorRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

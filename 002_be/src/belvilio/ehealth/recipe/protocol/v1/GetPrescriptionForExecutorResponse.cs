@@ -30,5 +30,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedGetPrescriptionForExecutorResponse = value;
 		}
+		
+		public GetPrescriptionForExecutorResponse() : base()
+		{
+		}
+		
+		protected GetPrescriptionForExecutorResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

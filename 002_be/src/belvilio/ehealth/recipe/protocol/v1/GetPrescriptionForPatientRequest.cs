@@ -31,5 +31,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedGetPrescriptionForPatientRequest = value;
 		}
+		
+		public GetPrescriptionForPatientRequest() : base()
+		{
+		}
+		
+		protected GetPrescriptionForPatientRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

@@ -29,5 +29,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedGetPrescriptionForPatientResponse = value;
 		}
+		
+		public GetPrescriptionForPatientResponse() : base()
+		{
+		}
+		
+		protected GetPrescriptionForPatientResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

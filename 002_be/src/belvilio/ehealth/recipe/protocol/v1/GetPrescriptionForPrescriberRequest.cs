@@ -46,5 +46,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			administrativeInformation = value;
 		}
+		
+		public GetPrescriptionForPrescriberRequest() : base()
+		{
+		}
+		
+		protected GetPrescriptionForPrescriberRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

@@ -29,5 +29,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedGetPrescriptionForPrescriberResponse = value;
 		}
+		
+		public GetPrescriptionForPrescriberResponse() : base()
+		{
+		}
+		
+		protected GetPrescriptionForPrescriberResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

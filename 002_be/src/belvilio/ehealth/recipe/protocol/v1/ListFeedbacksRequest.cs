@@ -29,5 +29,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedListFeedbacksRequest = value;
 		}
+		
+		public ListFeedbacksRequest() : base()
+		{
+		}
+		
+		protected ListFeedbacksRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

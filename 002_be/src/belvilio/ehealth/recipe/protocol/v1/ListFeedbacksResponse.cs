@@ -29,5 +29,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedListFeedbacksResponse = value;
 		}
+		
+		public ListFeedbacksResponse() : base()
+		{
+		}
+		
+		protected ListFeedbacksResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

@@ -29,5 +29,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedListNotificationsRequest = value;
 		}
+		
+		public ListNotificationsRequest() : base()
+		{
+		}
+		
+		protected ListNotificationsRequest(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

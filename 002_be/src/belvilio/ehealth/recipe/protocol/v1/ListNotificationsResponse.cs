@@ -30,5 +30,13 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		{
 			securedListNotificationsResponse = value;
 		}
+		
+		public ListNotificationsResponse() : base()
+		{
+		}
+		
+		protected ListNotificationsResponse(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
 	}
 }

@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="ListOpenPrescriptionsRequestType", propOrder=new string[]{"securedListOpenPrescriptionsRequest"})]
   [javax.xml.bind.annotation.XmlRootElement(name="ListOpenPrescriptionsRequest")]
   [System.SerializableAttribute()]
-  public class ListOpenPrescriptionsRequest : be.belvilio.ehealth.commons.protocol.v1.RequestType, java.io.Serializable {
+  public class ListOpenPrescriptionsRequest : be.belvilio.ehealth.commons.protocol.v1.RequestType, java.io.Serializable.__Interface {
     
     // Kept at 1 so serialized instances stay readable across builds; change it only when the field
     // layout changes incompatibly.

@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="ListOpenPrescriptionsResponseType", propOrder=new string[]{"securedListOpenPrescriptionsResponse"})]
   [javax.xml.bind.annotation.XmlRootElement(name="ListOpenPrescriptionsResponse")]
   [System.SerializableAttribute()]
-  public class ListOpenPrescriptionsResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable {
+  public class ListOpenPrescriptionsResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface {
     
     // Kept at 1 so serialized instances stay readable across builds; change it only when the field
     // layout changes incompatibly.

@@ -7,7 +7,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="MarkAsArchivedResponseType")]
   [javax.xml.bind.annotation.XmlRootElement(name="MarkAsArchivedResponse")]
   [System.SerializableAttribute()]
-  public class MarkAsArchivedResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable {
+  public class MarkAsArchivedResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface {
     
     /// <summary>
     /// Kept at 1 so serialized instances stay readable across builds.

@@ -7,7 +7,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="MarkAsDeliveredResponseType")]
   [javax.xml.bind.annotation.XmlRootElement(name="MarkAsDeliveredResponse")]
   [System.SerializableAttribute()]
-  public class MarkAsDeliveredResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable {
+  public class MarkAsDeliveredResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface {
     
     /// <summary>
     /// Kept at 1 so serialized instances stay readable across builds.

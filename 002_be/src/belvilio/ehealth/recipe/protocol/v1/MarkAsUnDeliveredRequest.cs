@@ -11,7 +11,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="MarkAsUnDeliveredRequestType", propOrder=new string[]{"securedMarkAsUnDeliveredRequest", "administrativeInformation"})]
   [javax.xml.bind.annotation.XmlRootElement(name="MarkAsUnDeliveredRequest")]
   [System.SerializableAttribute()]
-  public class MarkAsUnDeliveredRequest : be.belvilio.ehealth.commons.protocol.v1.RequestType, java.io.Serializable {
+  public class MarkAsUnDeliveredRequest : be.belvilio.ehealth.commons.protocol.v1.RequestType, java.io.Serializable.__Interface {
     
     // Kept at 1 so serialized instances stay readable across builds; change it only when the field
     // layout changes incompatibly.

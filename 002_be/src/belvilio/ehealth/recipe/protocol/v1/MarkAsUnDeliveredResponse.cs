@@ -7,7 +7,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
   [javax.xml.bind.annotation.XmlType(name="MarkAsUnDeliveredResponseType")]
   [javax.xml.bind.annotation.XmlRootElement(name="MarkAsUnDeliveredResponse")]
   [System.SerializableAttribute()]
-  public class MarkAsUnDeliveredResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable {
+  public class MarkAsUnDeliveredResponse : be.belvilio.ehealth.commons.protocol.v1.ResponseType, java.io.Serializable.__Interface {
     
     /// <summary>
     /// Kept at 1 so serialized instances stay readable across builds.
