@@ -82,5 +82,41 @@ namespace Tests
 			Assert.Null(Formatter.RoundTrip(item).getSentBy());
 			Assert.Equal(0, Formatter.RoundTrip(zero).getSentBy().longValue());
 		}
+
+		[Fact]
+		public void PrescriberRootElementsShareOneNamespace()
+		{
+			var namespaces = new System.Collections.Generic.HashSet<object>();
+			foreach (System.Type type in typeof(PartyIdentification).Assembly.GetTypes())
+			{
+				foreach (var root in System.Reflection.CustomAttributeData.GetCustomAttributes(type))
+				{
+					if (type.Namespace != "be.recipe.services" || root.AttributeType != typeof(javax.xml.bind.annotation.XmlRootElementAttribute))
+					{
+						continue;
+					}
+					foreach (var named in root.NamedArguments)
+					{
+						if (named.MemberName == "namespace")
+						{
+							namespaces.Add(named.TypedValue.Value);
+						}
+					}
+					if (root.ConstructorArguments.Count == 1)
+					{
+						var encoded = (System.Collections.Generic.IList<System.Reflection.CustomAttributeTypedArgument>)root.ConstructorArguments[0].Value;
+						for (int i = 0; i + 1 < encoded.Count; i++)
+						{
+							if ("namespace".Equals(encoded[i].Value))
+							{
+								namespaces.Add(encoded[i + 1].Value);
+							}
+						}
+					}
+				}
+			}
+
+			Assert.Equal(new object[] { "http://services.recipe.be/prescriber" }, namespaces);
+		}
 	}
 }

@@ -14,7 +14,7 @@ namespace be.recipe.services
     [Serializable]
     [XmlAccessorType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;", "FIELD" } })]
     [XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "updateFeedbackFlagParam", "propOrder", new object[] { (byte)91, "rid", "allowFeedback" } })]
-    [XmlRootElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "updateFeedbackFlagParam", "namespace", "http:/services.recipe.be/prescriber" })]
+    [XmlRootElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlRootElement;", "name", "updateFeedbackFlagParam", "namespace", "http://services.recipe.be/prescriber" })]
     [Implements(new string[] { "java.io.Serializable" })]
     public class UpdateFeedbackFlagParam : PartyIdentification, java.io.Serializable.__Interface
     {
