@@ -83,12 +83,12 @@ namespace java.io
 	// implement __Interface, and a reference travels as this struct.
 	public struct Serializable
 	{
-		public object __n419d09ce27d40ccf8a2fb2a7;
+		public object __ref;
 
 		public static Serializable Cast(object obj)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = (__Interface)obj;
+			result.__ref = (__Interface)obj;
 			return result;
 		}
 

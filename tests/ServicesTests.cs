@@ -63,7 +63,7 @@ namespace Tests
 			java.io.Serializable handed = message;
 			java.io.Serializable none = (CreatePrescriptionUnsealed)null;
 
-			Assert.Same(message, handed.__n419d09ce27d40ccf8a2fb2a7);
+			Assert.Same(message, handed.__ref);
 			Assert.Equal(default(java.io.Serializable), none);
 		}
 

@@ -53,7 +53,7 @@ namespace be.recipe.services
         public static implicit operator java.io.Serializable(UpdateFeedbackFlagParam obj)
         {
             java.io.Serializable result;
-            result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+            result.__ref = obj;
             return result;
         }
 

@@ -53,7 +53,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		public static implicit operator Serializable(RevokePatientPrescriptionRequest revokePatientPrescriptionRequest)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = revokePatientPrescriptionRequest;
+			result.__ref = revokePatientPrescriptionRequest;
 			return result;
 		}
 		

@@ -33,7 +33,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		public static implicit operator Serializable(RevokePatientPrescriptionResponse revokePatientPrescriptionResponse)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = revokePatientPrescriptionResponse;
+			result.__ref = revokePatientPrescriptionResponse;
 			return result;
 		}
 		

@@ -70,7 +70,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1
 		public static implicit operator Serializable(RevokePrescriptionForExecutorRequest revokePrescriptionForExecutorRequest)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = revokePrescriptionForExecutorRequest;
+			result.__ref = revokePrescriptionForExecutorRequest;
 			return result;
 		}
 		

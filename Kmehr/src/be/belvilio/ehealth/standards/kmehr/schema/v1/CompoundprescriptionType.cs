@@ -108,7 +108,7 @@ namespace be.belvilio.ehealth.standards.kmehr.schema.v1
 		{
 			global::java.io.Serializable v;
 			// Wraps the instance so it can be passed where a java.io.Serializable is expected.
-			v.__n419d09ce27d40ccf8a2fb2a7 = s;
+			v.__ref = s;
 			return v;
 		}
 		
