@@ -74,9 +74,9 @@ namespace be.recipe.services
         }
 
         [IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ListFeedbackItem ikvm_aw)
+        public static implicit operator global::java.io.Serializable(ListFeedbackItem obj)
         {
-            return global::java.io.Serializable.Cast(ikvm_aw);
+            return global::java.io.Serializable.Cast(obj);
         }
 
         // Writes the fields into info using Java-style serialization. The protected constructor

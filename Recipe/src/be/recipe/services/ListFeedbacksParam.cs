@@ -44,9 +44,9 @@ namespace be.recipe.services
         }
 
         [IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ListFeedbacksParam ikvm_aw)
+        public static implicit operator global::java.io.Serializable(ListFeedbacksParam obj)
         {
-            return global::java.io.Serializable.Cast(ikvm_aw);
+            return global::java.io.Serializable.Cast(obj);
         }
 
         // Leaves all field restoring to the base constructor. This class has no GetObjectData of

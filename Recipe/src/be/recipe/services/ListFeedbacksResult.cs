@@ -38,9 +38,9 @@ namespace be.recipe.services
         }
 
         [IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ListFeedbacksResult ikvm_aw)
+        public static implicit operator global::java.io.Serializable(ListFeedbacksResult obj)
         {
-            return global::java.io.Serializable.Cast(ikvm_aw);
+            return global::java.io.Serializable.Cast(obj);
         }
 
         [System.Security.SecurityCritical]

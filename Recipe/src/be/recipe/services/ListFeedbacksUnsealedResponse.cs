@@ -33,9 +33,9 @@ namespace be.recipe.services
         }
 
         [IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ListFeedbacksUnsealedResponse ikvm_aw)
+        public static implicit operator global::java.io.Serializable(ListFeedbacksUnsealedResponse obj)
         {
-            return global::java.io.Serializable.Cast(ikvm_aw);
+            return global::java.io.Serializable.Cast(obj);
         }
 
         // Writes the wrapped result as part of this object. Feedback content and dates inside it

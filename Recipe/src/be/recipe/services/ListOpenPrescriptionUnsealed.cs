@@ -33,9 +33,9 @@ namespace be.recipe.services
         }
 
         [IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ListOpenPrescriptionUnsealed ikvm_aw)
+        public static implicit operator global::java.io.Serializable(ListOpenPrescriptionUnsealed obj)
         {
-            return global::java.io.Serializable.Cast(ikvm_aw);
+            return global::java.io.Serializable.Cast(obj);
         }
 
         // Java-style serialization of the wrapped param. The matching constructor below reads it

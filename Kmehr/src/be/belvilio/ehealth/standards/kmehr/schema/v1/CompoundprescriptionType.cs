@@ -10,9 +10,9 @@ namespace be.belvilio.ehealth.standards.kmehr.schema.v1
 	public class CompoundprescriptionType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		// Forwards to the protected virtual method so that subclasses can override serialization.
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 		
 		// Changing this value breaks reading Java-serialized instances written with the current
@@ -104,25 +104,25 @@ namespace be.belvilio.ehealth.standards.kmehr.schema.v1
 		protected internal global::java.util.List compound;
 		
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(CompoundprescriptionType s)
+		public static implicit operator global::java.io.Serializable(CompoundprescriptionType obj)
 		{
-			global::java.io.Serializable v;
+			global::java.io.Serializable result;
 			// Wraps the instance so it can be passed where a java.io.Serializable is expected.
-			v.__ref = s;
-			return v;
+			result.__ref = obj;
+			return result;
 		}
 		
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo s, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, s);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
-		protected CompoundprescriptionType(global::System.Runtime.Serialization.SerializationInfo s, global::System.Runtime.Serialization.StreamingContext v)
+		protected CompoundprescriptionType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, s);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -134,30 +134,30 @@ namespace be.belvilio.ehealth.standards.kmehr.schema.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(Regimen l)
+		public static implicit operator java.io.Serializable(Regimen obj)
 		{
-			return java.io.Serializable.Cast(l);
+			return java.io.Serializable.Cast(obj);
 		}
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo l, StreamingContext s)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, l);
+			ikvm.@internal.Serialization.writeObject((object)this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Forwards to the virtual method so subclasses can override what is written.
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Regimen(SerializationInfo l, StreamingContext s)
+		protected Regimen(SerializationInfo info, StreamingContext context)
 			: this()
 		{
 			// The runtime reader restores field state after the default constructor has run.
-			ikvm.@internal.Serialization.readObject(this, l);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }
