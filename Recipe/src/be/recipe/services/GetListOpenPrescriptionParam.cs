@@ -40,7 +40,7 @@ namespace be.recipe.services
 		[HideFromJava]
 		public static implicit operator global::java.io.Serializable(GetListOpenPrescriptionParam val)
 		{
-			return (object) val == null ? default(global::java.io.Serializable) : global::java.io.Serializable.Cast(val);
+			return val == null ? default(global::java.io.Serializable) : global::java.io.Serializable.Cast(val);
 		}
 	}
 }

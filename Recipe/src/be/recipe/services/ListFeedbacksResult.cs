@@ -30,7 +30,7 @@ namespace be.recipe.services
             // The list is null after construction, or after unmarshalling with no feedback
             // elements. The first call replaces null with an empty ArrayList, so this never
             // returns null.
-            if ((object)this.feedbacks == null)
+            if (this.feedbacks == null)
             {
                 this.feedbacks = new global::java.util.ArrayList();
             }

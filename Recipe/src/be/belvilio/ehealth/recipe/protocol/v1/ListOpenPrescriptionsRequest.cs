@@ -14,7 +14,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
     
     // Kept at 1 so serialized instances stay readable across builds; change it only when the field
     // layout changes incompatibly.
-    private const long serialVersionUID = (long) 1L;
+    private const long serialVersionUID = 1L;
     
     // Marked required, so the schema treats a request without this element as invalid; the setter
     // still accepts null.

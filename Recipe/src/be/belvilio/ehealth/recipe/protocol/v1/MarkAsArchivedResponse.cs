@@ -12,7 +12,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
     /// <summary>
     /// Kept at 1 so serialized instances stay readable across builds.
     /// </summary>
-    private const long serialVersionUID = (long) 1L;
+    private const long serialVersionUID = 1L;
     
     public MarkAsArchivedResponse() : 
             base() {

@@ -15,7 +15,7 @@ namespace be.belvilio.ehealth.recipe.protocol.v1 {
     
     // Kept at 1 so serialized instances stay readable across builds; change it only when the field
     // layout changes incompatibly.
-    private const long serialVersionUID = (long) 1L;
+    private const long serialVersionUID = 1L;
     
     [javax.xml.bind.annotation.XmlElement(name="SecuredMarkAsUnDeliveredRequest", required=true)]
     protected internal SecuredContentType securedMarkAsUnDeliveredRequest;

@@ -143,7 +143,7 @@ namespace be.belvilio.ehealth.standards.kmehr.schema.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, info);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
